@@ -1,4 +1,3 @@
-using ModdingUtils.Extensions;
 using ModsPlus;
 using System.Collections.Generic;
 using UnityEngine;

@@ -3,7 +3,8 @@ using HarmonyLib;
 using UnboundLib;
 using UnboundLib.Cards;
 using UnityEngine;
-using BepInEx.Configuration;
+using DragonBallZ;
+using DragonBallZ.Cards;
 
 [BepInDependency("com.willis.rounds.unbound")]
 [BepInDependency("com.willis.rounds.modsplus")]

@@ -1,4 +1,3 @@
-using DMT = DeckSmith.Utils;
 using ModsPlus;
 using UnityEngine;
 using System;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ModsPlus;
-using UnboundLib.Utils;
 using UnityEngine;
 
 public partial class GokuKaioken :  ModsPlus.SimpleCard

@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DeckSmithUtil;
 using RarityLib.Utils;
-using ModdingUtils.Extensions;
-using static CardChoice;
 using RarityLib;
 using UnboundLib.Cards;
 

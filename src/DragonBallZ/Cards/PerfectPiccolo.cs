@@ -1,4 +1,3 @@
-using DragonBallZ.Extensions;
 using ModsPlus;
 using System;
 using System.Collections.Generic;
