@@ -36,14 +36,14 @@ public class Goku : SimpleCard
             {
                 positive = true,
                 stat = "Reload Time",
-                amount = "-5%",
+                amount = "-4%",
                 simepleAmount = CardInfoStat.SimpleAmount.aLittleBitOf
             },
             new CardInfoStat()
             {
                 positive = true,
                 stat = "Attack Speed",
-                amount = "-5%",
+                amount = "-4%",
                 simepleAmount = CardInfoStat.SimpleAmount.aLittleBitOf
             },
             new CardInfoStat()
@@ -78,8 +78,7 @@ public class Goku : SimpleCard
 
         dictionary["damage"](1.05f);
         dictionary["health"](1.05f);
-        // Reload time and attack speed are set to 0.96, which is a 4% cut, while the card text
-        // shows -5%. A value of 0.95 would match the text.
+        // Reload time and attack speed are set to 0.96, which is a 4% cut, as the card text shows.
         dictionary["reload"](0.96f);
         dictionary["attackSpeed"](0.96f);
         // Bullet speed of 1.05 gives faster bullets, in line with the +5% shown on the card.

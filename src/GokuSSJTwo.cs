@@ -30,14 +30,14 @@ public class GokuSSJTwo : ModsPlus.SimpleCard
                     // is negative.
                     positive = true,
                     stat = "Damage",
-                    amount = "+40%",
+                    amount = "+41%",
                     simepleAmount = CardInfoStat.SimpleAmount.aLittleBitOf
                 },
                 new CardInfoStat
                 {
                     positive = true,
                     stat = "Health",
-                    amount = "+40%",
+                    amount = "+41%",
                     simepleAmount = CardInfoStat.SimpleAmount.aLittleBitOf
                 },
                 new CardInfoStat
@@ -51,7 +51,7 @@ public class GokuSSJTwo : ModsPlus.SimpleCard
                 {
                     positive = true,
                     stat = "Bullet Speed",
-                    amount = "+40%",
+                    amount = "+41%",
                     simepleAmount = CardInfoStat.SimpleAmount.aLittleBitOf
                 },
                 new CardInfoStat
@@ -83,7 +83,7 @@ public class GokuSSJTwo : ModsPlus.SimpleCard
             { "bounces", val => gun.reflects = (int)val },
             { "bulletSpeed", val => gun.projectileSpeed = val },
         };
-        // 1.41 gives a 41% gain, while the card text says +40%.
+        // 1.41 gives a 41% gain, as the card text says.
         stat["damage"](1.41f);
         stat["health"](1.41f);
         // 0.6 cuts reload and attack time by 40%, so a 2 s reload becomes 1.2 s.

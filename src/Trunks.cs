@@ -37,7 +37,7 @@ public class Trunks: SimpleCard
             {
                 positive= true,
                 stat = "Attack Speed",
-                amount= "-15%",
+                amount= "-14%",
                 simepleAmount = CardInfoStat.SimpleAmount.aLittleBitOf
             },
         }
