@@ -8,7 +8,7 @@ public partial class Piccolo : SimpleCard
 public override void SetupCard(CardInfo cardInfo, Gun gun, ApplyCardStats cardStats, CharacterStatModifiers statModifiers, Block block)
 {
     // Maps stat names to setters; an unknown key throws KeyNotFoundException.
-    var bup = new Dictionary<string, Action<float>>
+    var statSetters = new Dictionary<string, Action<float>>
     {
         {"damage", 			val => {gun.damage = val;}},
         {"health", 			val => {statModifiers.health = val;}},
@@ -22,12 +22,12 @@ public override void SetupCard(CardInfo cardInfo, Gun gun, ApplyCardStats cardSt
         {"bulletSpeed", 	val => {gun.projectileSpeed = val;}},
     };
     
-    bup["bounces"](2);
+    statSetters["bounces"](2);
     // The projectiles setter clamps with Mathf.Max, so the count never drops below 1 even for zero
     // or negative input.
-    bup["projectiles"](2);
+    statSetters["projectiles"](2);
     // Stored as a multiplier: 1 + 0.05 gives 1.05, so a player at 100 health ends at 105 after
     // this card.
-    bup["health"](1 + 0.05f);
+    statSetters["health"](1 + 0.05f);
 }
 }

@@ -13,7 +13,7 @@ public partial class SuperBuu : SimpleCard
     {
         // Maps a stat name to a setter so each card value is applied by key; an unknown key throws
         // KeyNotFoundException.
-        Dictionary<string, Action<float>> ProcessArr = new Dictionary<string, Action<float>> {
+        Dictionary<string, Action<float>> statSetters = new Dictionary<string, Action<float>> {
             {"damage", (float val) => {
                 gun.damage = val;
             } },
@@ -48,9 +48,9 @@ public partial class SuperBuu : SimpleCard
             } }
         };
 
-        ProcessArr["health"](4.2f);
-        ProcessArr["damage"](1.1f);
-        ProcessArr["bounces"](2f);
-        ProcessArr["projectiles"](1f);
+        statSetters["health"](4.2f);
+        statSetters["damage"](1.1f);
+        statSetters["bounces"](2f);
+        statSetters["projectiles"](1f);
     } 
 }
