@@ -28,7 +28,7 @@ public partial class GreatApeVegeta : SimpleCard
 		valsToModify["projectiles"]( 2f );
 		valsToModify["bulletSpeed"]( 1.1f );
 		valsToModify["reload"]( 0.9f );
-		// Both of these pass through an int cast, so only whole numbers take effect.
+		// Bursts pass through an int cast, so only whole numbers take effect there.
 		valsToModify["bursts"](2f);
 		valsToModify["timeBetweenBullets"](2f);
 	}

@@ -12,7 +12,8 @@ using UnityEngine;
 public class Trunks: SimpleCard
 {
     /// <summary>
-    /// The Art URL key is shared with TrueNamekianPiccolo, so both cards load the same art.
+    /// The Art URL key is shared with other cards, TrueNamekianPiccolo and Gohan among them, so they
+    /// load the same art.
     /// </summary>
     public override CardDetails Details => new CardDetails()
     {
